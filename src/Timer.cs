@@ -1,0 +1,4 @@
+public class Timer {
+	public static Timer timer = new();
+	public bool isreq;
+}
